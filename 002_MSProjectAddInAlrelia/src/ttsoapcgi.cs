@@ -1334,4 +1334,190 @@ namespace MSProjectAddIn.Alrelia {
             return ((int)(results[0]));
         }
     }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CField))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CSystem))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CDefect))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CTask))]
+    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CUser))]
+    [System.Xml.Serialization.SoapTypeAttribute("CItemWithDBRecordId", "urn:testtrack-interface")]
+    public class CItemWithDBRecordId {
+        /// <remarks/>
+        public long recordid;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CDatabase", "urn:testtrack-interface")]
+    public class CDatabase {
+        /// <remarks/>
+        public string name;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CDatabaseTable", "urn:testtrack-interface")]
+    public class CDatabaseTable {
+        /// <remarks/>
+        public string name;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CTableField", "urn:testtrack-interface")]
+    public class CTableField {
+        /// <remarks/>
+        public string name;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CTableColumn", "urn:testtrack-interface")]
+    public class CTableColumn {
+        /// <remarks/>
+        public string name;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CFilter", "urn:testtrack-interface")]
+    public class CFilter {
+        /// <remarks/>
+        public string name;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CFieldValue", "urn:testtrack-interface")]
+    public class CFieldValue {
+        /// <remarks/>
+        public string value;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CRecordData", "urn:testtrack-interface")]
+    public class CRecordData {
+        /// <remarks/>
+        public string value;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CRecordRowSoap", "urn:testtrack-interface")]
+    public class CRecordRowSoap {
+        /// <remarks/>
+        public CRecordData[] row;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CRecordListSoap", "urn:testtrack-interface")]
+    public class CRecordListSoap {
+        /// <remarks/>
+        public CTableColumn[] columnlist;
+        
+        /// <remarks/>
+        public CRecordRowSoap[] records;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CDefectEventDefinition", "urn:testtrack-interface")]
+    public class CDefectEventDefinition {
+        /// <remarks/>
+        public string name;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CField", "urn:testtrack-interface")]
+    public class CField : CItemWithDBRecordId {
+        /// <remarks/>
+        public string name;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CSystem", "urn:testtrack-interface")]
+    public class CSystem : CItemWithDBRecordId {
+        /// <remarks/>
+        public string systemname;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CDefect", "urn:testtrack-interface")]
+    public class CDefect : CItemWithDBRecordId {
+        /// <remarks/>
+        public long defectnumber;
+        
+        /// <remarks/>
+        public string summary;
+        
+        /// <remarks/>
+        public string state;
+        
+        /// <remarks/>
+        public CFileAttachment[] workaroundInlineAttachList;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CTask", "urn:testtrack-interface")]
+    public class CTask : CItemWithDBRecordId {
+        /// <remarks/>
+        public string summary;
+        
+        /// <remarks/>
+        public string status;
+        
+        /// <remarks/>
+        public string assignedto;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CUser", "urn:testtrack-interface")]
+    public class CUser : CItemWithDBRecordId {
+        /// <remarks/>
+        public string firstname;
+        
+        /// <remarks/>
+        public string lastname;
+        
+        /// <remarks/>
+        public string loginname;
+        
+        /// <remarks/>
+        public string password;
+        
+        /// <remarks/>
+        public string userLicense;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CGlobalUser", "urn:testtrack-interface")]
+    public class CGlobalUser {
+        /// <remarks/>
+        public string loginname;
+        
+        /// <remarks/>
+        public string name;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CUserLicense", "urn:testtrack-interface")]
+    public class CUserLicense {
+        /// <remarks/>
+        public string name;
+        
+        /// <remarks/>
+        public int numberUsed;
+        
+        /// <remarks/>
+        public int numberTotal;
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.SoapTypeAttribute("CFileAttachment", "urn:testtrack-interface")]
+    public class CFileAttachment {
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute("m-pFileData", DataType="base64Binary")]
+        public byte[] m_pFileData;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute("m-strFileName")]
+        public string m_strFileName;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.SoapElementAttribute("m-strArchiveName")]
+        public string m_strArchiveName;
+    }
 }
