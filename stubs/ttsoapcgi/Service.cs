@@ -58,11 +58,13 @@ namespace StandIn
     class Database
     {
         public string Name;
-        public long LastRecordId;
+        public long LastRecordId, LastDefectNumber, LastAttachment;
         public Dictionary<string, List<CItemWithDBRecordId>> Records = Service.Tables.ToDictionary(t => t.Name, t => new List<CItemWithDBRecordId>());
         public Dictionary<long, long> Locks = new Dictionary<long, long>();
         public List<Dropdown> Dropdowns = new List<Dropdown>();
         public List<Filter> Filters = new List<Filter>();
+        public List<string> Events;
+        public List<CField> CustomFields;
     }
 
     public class Service
@@ -100,6 +102,9 @@ namespace StandIn
                 foreach (XElement f in d.Elements("filter"))
                     db.Filters.Add(new Filter { Name = (string)f.Attribute("name"), Table = (string)f.Attribute("table"),
                         Column = (string)f.Attribute("column"), Value = (string)f.Attribute("value") });
+                db.Events = d.Elements("event").Select(e => (string)e.Attribute("name")).ToList();
+                db.CustomFields = d.Elements("customfield")
+                    .Select(f => new CField { name = (string)f.Attribute("name"), recordid = ++db.LastRecordId }).ToList();
             }
         }
 
@@ -219,6 +224,161 @@ namespace StandIn
             return field;
         }
 
+        // Test configs, defects and tasks
+
+        public CSystem getTestConfig(long cookie, string name)
+        {
+            return (CSystem)Find(cookie, "Test Configs", name);
+        }
+
+        public int addTestConfig(long cookie, CSystem pTestConfig)
+        {
+            return Add(cookie, "Test Configs", pTestConfig);
+        }
+
+        public CSystem editTestConfig(long cookie, string name)
+        {
+            return (CSystem)Edit(cookie, Find(cookie, "Test Configs", name));
+        }
+
+        public int saveTestConfig(long cookie, CSystem pTestConfig)
+        {
+            return Save(cookie, "Test Configs", ById(cookie, "Test Configs", pTestConfig.recordid), pTestConfig);
+        }
+
+        public int deleteTestConfig(long cookie, string name)
+        {
+            return Delete(cookie, "Test Configs", Find(cookie, "Test Configs", name));
+        }
+
+        public int cancelSaveTestConfig(long cookie, long recordID)
+        {
+            return CancelSave(cookie, recordID);
+        }
+
+        public CDefectEventDefinition[] getDefectEventDefinitionList(long cookie)
+        {
+            return Session(cookie).Events.Select(e => new CDefectEventDefinition { name = e }).ToArray();
+        }
+
+        public CField[] getDefectCustomFieldsDefinitionList(long cookie)
+        {
+            return Session(cookie).CustomFields.ToArray();
+        }
+
+        public CDefect getDefect(long cookie, long defectNumber, string summary, bool bDownloadAttachments)
+        {
+            return Sent(FindDefect(cookie, defectNumber, summary), bDownloadAttachments);
+        }
+
+        public int addDefect(long cookie, CDefect pDefect)
+        {
+            int recordid = Add(cookie, "Defects", pDefect);
+            Database db = Session(cookie);
+            pDefect.defectnumber = ++db.LastDefectNumber;
+            Attach(db, pDefect, null);
+            return recordid;
+        }
+
+        public int deleteDefect(long cookie, long defectNumber, string summary)
+        {
+            return Delete(cookie, "Defects", FindDefect(cookie, defectNumber, summary));
+        }
+
+        public CDefect editDefect(long cookie, long defectNumber, string summary, bool bDownloadAttachments)
+        {
+            return Sent((CDefect)Edit(cookie, FindDefect(cookie, defectNumber, summary)), bDownloadAttachments);
+        }
+
+        public int saveDefect(long cookie, CDefect pDefect)
+        {
+            CDefect stored = (CDefect)ById(cookie, "Defects", pDefect.recordid);
+            Save(cookie, "Defects", stored, pDefect);
+            pDefect.defectnumber = stored.defectnumber;
+            Attach(Session(cookie), pDefect, stored);
+            return 0;
+        }
+
+        public int cancelSaveDefect(long cookie, long recordID)
+        {
+            return CancelSave(cookie, recordID);
+        }
+
+        public CFileAttachment getDefectAttachment(long cookie, string pszArchiveName)
+        {
+            CFileAttachment attachment = Session(cookie).Records["Defects"].Cast<CDefect>()
+                .SelectMany(d => d.workaroundInlineAttachList ?? new CFileAttachment[0])
+                .FirstOrDefault(a => a.m_strArchiveName == pszArchiveName);
+            if (attachment == null)
+                throw new Refusal("unknown attachment: " + pszArchiveName);
+            return attachment;
+        }
+
+        CDefect FindDefect(long cookie, long defectNumber, string summary)
+        {
+            if (defectNumber <= 0)
+                return (CDefect)Find(cookie, "Defects", summary);
+            CDefect defect = Session(cookie).Records["Defects"].Cast<CDefect>().FirstOrDefault(d => d.defectnumber == defectNumber);
+            if (defect == null)
+                throw new Refusal("not in Defects: number " + defectNumber);
+            return defect;
+        }
+
+        /// <summary>Gives each new attachment an archive name; one already stored keeps its data when sent without.</summary>
+        static void Attach(Database db, CDefect sent, CDefect stored)
+        {
+            CFileAttachment[] kept = stored?.workaroundInlineAttachList ?? new CFileAttachment[0];
+            foreach (CFileAttachment a in sent.workaroundInlineAttachList ?? new CFileAttachment[0])
+            {
+                CFileAttachment old = kept.FirstOrDefault(o => !string.IsNullOrEmpty(a.m_strArchiveName) && o.m_strArchiveName == a.m_strArchiveName);
+                if (old == null)
+                    a.m_strArchiveName = "attachment" + ++db.LastAttachment + "-" + a.m_strFileName;
+                else if (a.m_pFileData == null)
+                    a.m_pFileData = old.m_pFileData;
+            }
+        }
+
+        /// <summary>The defect as sent back: its attachments' file data only when asked for.</summary>
+        static CDefect Sent(CDefect defect, bool withFileData)
+        {
+            if (withFileData || defect.workaroundInlineAttachList == null)
+                return defect;
+            return new CDefect {
+                recordid = defect.recordid, defectnumber = defect.defectnumber, summary = defect.summary, state = defect.state,
+                workaroundInlineAttachList = defect.workaroundInlineAttachList
+                    .Select(a => new CFileAttachment { m_strFileName = a.m_strFileName, m_strArchiveName = a.m_strArchiveName }).ToArray() };
+        }
+
+        public CTask getTask(long cookie, string summary)
+        {
+            return (CTask)Find(cookie, "Tasks", summary);
+        }
+
+        public int addTask(long cookie, CTask pTask)
+        {
+            return Add(cookie, "Tasks", pTask);
+        }
+
+        public int deleteTask(long cookie, string summary)
+        {
+            return Delete(cookie, "Tasks", Find(cookie, "Tasks", summary));
+        }
+
+        public CTask editTask(long cookie, string summary)
+        {
+            return (CTask)Edit(cookie, Find(cookie, "Tasks", summary));
+        }
+
+        public int saveTask(long cookie, CTask pTask)
+        {
+            return Save(cookie, "Tasks", ById(cookie, "Tasks", pTask.recordid), pTask);
+        }
+
+        public int cancelSaveTask(long cookie, long recordID)
+        {
+            return CancelSave(cookie, recordID);
+        }
+
         // The record store: one list a table in each database, edit locks by recordid.
 
         static CItemWithDBRecordId Store(Database db, string table, CItemWithDBRecordId record)
@@ -240,17 +400,26 @@ namespace StandIn
             return (int)Store(db, tablename, record).recordid;
         }
 
-        CItemWithDBRecordId Find(Database db, string tablename, params string[] key)
+        CItemWithDBRecordId Find(long cookie, string tablename, params string[] key)
         {
             Table table = TableNamed(tablename);
-            CItemWithDBRecordId record = db.Records[tablename].FirstOrDefault(r => table.HasKey(r, key));
+            CItemWithDBRecordId record = Session(cookie).Records[tablename].FirstOrDefault(r => table.HasKey(r, key));
             if (record == null)
                 throw new Refusal("not in " + tablename + ": " + string.Join(" ", key));
             return record;
         }
 
-        CItemWithDBRecordId Edit(long cookie, Database db, CItemWithDBRecordId record)
+        CItemWithDBRecordId ById(long cookie, string tablename, long recordid)
         {
+            CItemWithDBRecordId record = Session(cookie).Records[tablename].FirstOrDefault(r => r.recordid == recordid);
+            if (record == null)
+                throw new Refusal("not in " + tablename + ": record " + recordid);
+            return record;
+        }
+
+        CItemWithDBRecordId Edit(long cookie, CItemWithDBRecordId record)
+        {
+            Database db = Session(cookie);
             long owner;
             if (db.Locks.TryGetValue(record.recordid, out owner) && owner != cookie)
                 throw new Refusal("locked by another session: record " + record.recordid);
@@ -258,14 +427,11 @@ namespace StandIn
             return record;
         }
 
-        int Save(long cookie, Database db, string tablename, CItemWithDBRecordId stored, CItemWithDBRecordId sent)
+        int Save(long cookie, string tablename, CItemWithDBRecordId stored, CItemWithDBRecordId sent)
         {
-            long owner;
-            if (!db.Locks.TryGetValue(stored.recordid, out owner) || owner != cookie)
-                throw new Refusal("not locked by this session: record " + stored.recordid);
-            db.Locks.Remove(stored.recordid);
+            CancelSave(cookie, stored.recordid);
             sent.recordid = stored.recordid;
-            List<CItemWithDBRecordId> records = db.Records[tablename];
+            List<CItemWithDBRecordId> records = Session(cookie).Records[tablename];
             records[records.IndexOf(stored)] = sent;
             return 0;
         }
@@ -280,8 +446,9 @@ namespace StandIn
             return 0;
         }
 
-        int Delete(long cookie, Database db, string tablename, CItemWithDBRecordId record)
+        int Delete(long cookie, string tablename, CItemWithDBRecordId record)
         {
+            Database db = Session(cookie);
             long owner;
             if (db.Locks.TryGetValue(record.recordid, out owner) && owner != cookie)
                 throw new Refusal("locked by another session: record " + record.recordid);
