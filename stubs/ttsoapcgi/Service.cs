@@ -82,11 +82,16 @@ namespace StandIn
 
         readonly List<Database> databases = new List<Database>();
         readonly Dictionary<long, Database> sessions = new Dictionary<long, Database>();
+        readonly List<CUserLicense> licenses;
+        readonly Dictionary<string, List<CGlobalUser>> globals = new Dictionary<string, List<CGlobalUser>> {
+            { "Users", new List<CGlobalUser>() }, { "Customers", new List<CGlobalUser>() } };
         long lastCookie;
 
         public Service(string seedPath)
         {
             XElement seed = XElement.Load(seedPath);
+            licenses = seed.Elements("license")
+                .Select(l => new CUserLicense { name = (string)l.Attribute("name"), numberTotal = (int)l.Attribute("total") }).ToList();
             foreach (XElement d in seed.Elements("database"))
             {
                 Database db = new Database { Name = (string)d.Attribute("name") };
@@ -377,6 +382,127 @@ namespace StandIn
         public int cancelSaveTask(long cookie, long recordID)
         {
             return CancelSave(cookie, recordID);
+        }
+
+        // Users, customers and licences
+
+        public CGlobalUser[] getGlobalUserList(long cookie)
+        {
+            Session(cookie);
+            return globals["Users"].ToArray();
+        }
+
+        public CGlobalUser[] getGlobalCustomerList(long cookie)
+        {
+            Session(cookie);
+            return globals["Customers"].ToArray();
+        }
+
+        public CUserLicense[] getUserLicenseList(long cookie)
+        {
+            Session(cookie);
+            foreach (CUserLicense license in licenses)
+                license.numberUsed = databases.Sum(d => d.Records["Users"].Cast<CUser>().Count(u => u.userLicense == license.name));
+            return licenses.ToArray();
+        }
+
+        public CUser getUser(long cookie, string firstName, string lastName)
+        {
+            return (CUser)Find(cookie, "Users", firstName, lastName);
+        }
+
+        public int addUser(long cookie, CUser pUser)
+        {
+            return Add(cookie, "Users", pUser);
+        }
+
+        public CUser editUser(long cookie, string firstName, string lastName)
+        {
+            return (CUser)Edit(cookie, Find(cookie, "Users", firstName, lastName));
+        }
+
+        public int saveUser(long cookie, string firstName, string lastName, CUser pUser)
+        {
+            return Save(cookie, "Users", Find(cookie, "Users", firstName, lastName), pUser);
+        }
+
+        public int deleteUser(long cookie, string firstName, string lastName)
+        {
+            return Delete(cookie, "Users", Find(cookie, "Users", firstName, lastName));
+        }
+
+        public int cancelSaveUser(long cookie, long recordID)
+        {
+            return CancelSave(cookie, recordID);
+        }
+
+        public int promoteUser(long cookie, string localUser, string globalUser, string loginname)
+        {
+            return Promote(cookie, "Users", localUser, globalUser, loginname);
+        }
+
+        public int addGlobalUser(long cookie, CGlobalUser pUser)
+        {
+            return AddGlobal(cookie, "Users", pUser);
+        }
+
+        public CUser getCustomer(long cookie, string firstName, string lastName)
+        {
+            return (CUser)Find(cookie, "Customers", firstName, lastName);
+        }
+
+        public int addCustomer(long cookie, CUser pCustomer)
+        {
+            return Add(cookie, "Customers", pCustomer);
+        }
+
+        public CUser editCustomer(long cookie, string firstName, string lastName)
+        {
+            return (CUser)Edit(cookie, Find(cookie, "Customers", firstName, lastName));
+        }
+
+        public int saveCustomer(long cookie, string firstName, string lastName, CUser pCustomer)
+        {
+            return Save(cookie, "Customers", Find(cookie, "Customers", firstName, lastName), pCustomer);
+        }
+
+        public int deleteCustomer(long cookie, string firstName, string lastName)
+        {
+            return Delete(cookie, "Customers", Find(cookie, "Customers", firstName, lastName));
+        }
+
+        public int cancelSaveCustomer(long cookie, long recordID)
+        {
+            return CancelSave(cookie, recordID);
+        }
+
+        public int promoteCustomer(long cookie, string localCustomer, string globalUser, string loginname)
+        {
+            return Promote(cookie, "Customers", localCustomer, globalUser, loginname);
+        }
+
+        public int addGlobalCustomer(long cookie, CGlobalUser pUser)
+        {
+            return AddGlobal(cookie, "Customers", pUser);
+        }
+
+        /// <summary>Gives the local user named "Last, First" the loginname, and adds a global one with it.</summary>
+        int Promote(long cookie, string tablename, string local, string global, string loginname)
+        {
+            string[] names = local.Split(new[] { ", " }, 2, StringSplitOptions.None);
+            CUser user = (CUser)Find(cookie, tablename, names.Length == 2 ? names[1] : "", names[0]);
+            AddGlobal(cookie, tablename, new CGlobalUser { loginname = loginname, name = global });
+            user.loginname = loginname;
+            return 0;
+        }
+
+        int AddGlobal(long cookie, string tablename, CGlobalUser user)
+        {
+            Session(cookie);
+            if (string.IsNullOrEmpty(user.loginname) || globals[tablename].Any(g => g.loginname == user.loginname))
+                throw new Refusal("empty or already used login name: " + user.loginname);
+            globals[tablename].Add(user);
+            return 0;
         }
 
         // The record store: one list a table in each database, edit locks by recordid.
