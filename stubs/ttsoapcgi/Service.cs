@@ -38,9 +38,14 @@ namespace StandIn
             return Convert.ToString(Type.GetField(Fields[Array.IndexOf(Columns, column)]).GetValue(record));
         }
 
+        public string[] KeyOf(CItemWithDBRecordId record)
+        {
+            return Key.Select(f => (string)Type.GetField(f).GetValue(record)).ToArray();
+        }
+
         public bool HasKey(CItemWithDBRecordId record, string[] key)
         {
-            return Key.Select(f => (string)Type.GetField(f).GetValue(record)).SequenceEqual(key);
+            return KeyOf(record).SequenceEqual(key);
         }
     }
 
@@ -518,7 +523,7 @@ namespace StandIn
         {
             Database db = Session(cookie);
             Table table = TableNamed(tablename);
-            string[] key = table.Key.Select(f => (string)table.Type.GetField(f).GetValue(record)).ToArray();
+            string[] key = table.KeyOf(record);
             if (key.Any(string.IsNullOrEmpty))
                 throw new Refusal("empty key for " + tablename + ": " + string.Join(" ", key));
             if (tablename != "Defects" && db.Records[tablename].Any(r => table.HasKey(r, key)))
@@ -545,12 +550,18 @@ namespace StandIn
 
         CItemWithDBRecordId Edit(long cookie, CItemWithDBRecordId record)
         {
-            Database db = Session(cookie);
-            long owner;
-            if (db.Locks.TryGetValue(record.recordid, out owner) && owner != cookie)
-                throw new Refusal("locked by another session: record " + record.recordid);
-            db.Locks[record.recordid] = cookie;
+            NotLockedByAnother(cookie, record)[record.recordid] = cookie;
             return record;
+        }
+
+        /// <summary>The database's locks, once sure no other session holds the record's.</summary>
+        Dictionary<long, long> NotLockedByAnother(long cookie, CItemWithDBRecordId record)
+        {
+            Dictionary<long, long> locks = Session(cookie).Locks;
+            long owner;
+            if (locks.TryGetValue(record.recordid, out owner) && owner != cookie)
+                throw new Refusal("locked by another session: record " + record.recordid);
+            return locks;
         }
 
         int Save(long cookie, string tablename, CItemWithDBRecordId stored, CItemWithDBRecordId sent)
@@ -574,12 +585,8 @@ namespace StandIn
 
         int Delete(long cookie, string tablename, CItemWithDBRecordId record)
         {
-            Database db = Session(cookie);
-            long owner;
-            if (db.Locks.TryGetValue(record.recordid, out owner) && owner != cookie)
-                throw new Refusal("locked by another session: record " + record.recordid);
-            db.Locks.Remove(record.recordid);
-            db.Records[tablename].Remove(record);
+            NotLockedByAnother(cookie, record).Remove(record.recordid);
+            Session(cookie).Records[tablename].Remove(record);
             return 0;
         }
     }
