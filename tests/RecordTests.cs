@@ -46,10 +46,10 @@ public class RecordTests : StandInFixture
         long cookie = Logon();
         int id = proxy.addTask(cookie, new CTask { summary = "Plan release", status = "Not Started", assignedto = "ada" });
         CTask task = proxy.editTask(cookie, "Plan release");
-        task.status = "Done";
+        task.status = "Done\r\nchecked by ada";
         Assert.Equal(0, proxy.saveTask(cookie, task));
         CTask saved = proxy.getTask(cookie, "Plan release");
-        Assert.Equal(new object[] { (long)id, "Done", "ada" }, new object[] { saved.recordid, saved.status, saved.assignedto });
+        Assert.Equal(new object[] { (long)id, "Done\r\nchecked by ada", "ada" }, new object[] { saved.recordid, saved.status, saved.assignedto });
         Assert.Equal(0, proxy.deleteTask(cookie, "Plan release"));
         Refused("not in Tasks", () => proxy.getTask(cookie, "Plan release"));
     }

@@ -1,4 +1,10 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using MSProjectAddIn.Alrelia;
 using Xunit;
 
@@ -12,6 +18,35 @@ public class SessionAndTableTests : StandInFixture
         Assert.NotEqual(cookie, proxy.DatabaseLogon("Support", "grace", "cobol"));
         Assert.Equal(0, proxy.DatabaseLogoff(cookie));
         Refused("unknown session", () => proxy.getTableList(cookie));
+    }
+
+    [Fact]
+    public void StartedServerKeepsServingAfterAClientDropsItsCall()
+    {
+        int port = FreePort();
+        string dir = AppDomain.CurrentDomain.BaseDirectory;
+        Process server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\"",
+            Path.Combine(dir, "ttsoapcgi.exe"), port, Path.Combine(dir, "seed.xml"))) { UseShellExecute = false, RedirectStandardOutput = true });
+        try
+        {
+            Assert.Contains("listening", server.StandardOutput.ReadLine());
+            proxy.Url = "http://127.0.0.1:" + port + "/scripts/ttsoapcgi.exe";
+            using (TcpClient client = new TcpClient("127.0.0.1", port))
+            {
+                byte[] partOfACall = Encoding.ASCII.GetBytes("POST /scripts/ttsoapcgi.exe HTTP/1.1\r\nHost: 127.0.0.1\r\n"
+                    + "Content-Type: text/xml\r\nContent-Length: 1000\r\n\r\n<soap:Envelope");
+                client.GetStream().Write(partOfACall, 0, partOfACall.Length);
+                Thread.Sleep(200);
+                client.LingerState = new LingerOption(true, 0);
+            }
+            Thread.Sleep(1000);
+            Assert.Equal(2, proxy.getDatabaseList().Length);
+        }
+        finally
+        {
+            if (!server.HasExited)
+                server.Kill();
+        }
     }
 
     [Fact]

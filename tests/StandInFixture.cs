@@ -15,13 +15,19 @@ public abstract class StandInFixture : IDisposable
 
     protected StandInFixture()
     {
+        int port = FreePort();
+        server = new Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
+        server.Start(port);
+        proxy.Url = "http://127.0.0.1:" + port + "/scripts/ttsoapcgi.exe";
+    }
+
+    protected static int FreePort()
+    {
         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
         int port = ((IPEndPoint)probe.LocalEndpoint).Port;
         probe.Stop();
-        server = new Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml"));
-        server.Start(port);
-        proxy.Url = "http://127.0.0.1:" + port + "/scripts/ttsoapcgi.exe";
+        return port;
     }
 
     protected long Logon()

@@ -58,10 +58,10 @@ namespace StandIn
 
         void Answer(HttpListenerContext context)
         {
-            string request = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
             byte[] body;
             try
             {
+                string request = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
                 body = Envelope(writer => Call(request, writer));
                 context.Response.StatusCode = 200;
             }
@@ -74,8 +74,12 @@ namespace StandIn
             }
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = body.Length;
-            context.Response.OutputStream.Write(body, 0, body.Length);
-            context.Response.Close();
+            try
+            {
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }
+            catch (Exception) { } // the client has gone: its call timed out or was aborted
         }
 
         void Call(string request, XmlWriter writer)
@@ -122,7 +126,7 @@ namespace StandIn
         static byte[] Envelope(Action<XmlWriter> writeBody)
         {
             MemoryStream stream = new MemoryStream();
-            XmlTextWriter writer = new XmlTextWriter(stream, new UTF8Encoding(false));
+            XmlWriter writer = XmlWriter.Create(stream, new XmlWriterSettings { Encoding = new UTF8Encoding(false), NewLineHandling = NewLineHandling.Entitize });
             writer.WriteStartDocument();
             writer.WriteStartElement("soap", "Envelope", SoapNs);
             writer.WriteAttributeString("xmlns", "soapenc", null, EncodingNs);
